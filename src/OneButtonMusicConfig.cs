@@ -7,8 +7,6 @@ using System.IO;
 
 using MediaPortal.Configuration;
 using MediaPortal.Profile;
-using MediaPortal.Playlists;
-using MediaPortal.GUI.Library;
 
 
 namespace MediaPortal.Plugins
