@@ -470,7 +470,7 @@ namespace MediaPortal.Plugins
       // An empty playlist name with "Use Playlist" selected also blocks saving.
       if (rbUsePlaylist.Checked && tbPlayList.Text == "")
       {
-        MessageBox.Show("No Playlist Folder specified in Music section");
+        MessageBox.Show("No Playlist specified");
         return;
       }
       // The settings are saved first and the form is closed only afterwards. If SaveSettings
