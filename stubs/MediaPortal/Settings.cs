@@ -51,7 +51,10 @@ namespace MediaPortal.Profile
 
     public void SetValue(string section, string entry, object value)
     {
-      Entry(section, entry, true).InnerText = value.ToString();
+      XmlElement element = Entry(section, entry, true);
+      element.InnerText = value.ToString();
+      // An empty value is written as <entry name="..." />, not as a line break between tags.
+      element.IsEmpty = element.InnerText == "";
       _changed = true;
     }
 
