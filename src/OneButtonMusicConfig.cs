@@ -467,8 +467,9 @@ namespace MediaPortal.Plugins
         MessageBox.Show("No Playlist Folder specified in Music section");
         return;
       }
-      // An empty playlist name with "Use Playlist" selected also blocks saving.
-      if (rbUsePlaylist.Checked && tbPlayList.Text == "")
+      // A playlist name that is empty once trimmed, as SaveSettings stores it, with "Use Playlist"
+      // selected also blocks saving.
+      if (rbUsePlaylist.Checked && tbPlayList.Text.Trim() == "")
       {
         MessageBox.Show("No Playlist specified");
         return;

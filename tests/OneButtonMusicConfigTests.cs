@@ -139,9 +139,10 @@ namespace OneButtonMusic.Tests
       WriteSettings("", "useplaylist", "yes", "feelinglucky", "no", "playlist", "Evening.m3u");
       AssertOkRefuses(NoFolder);
 
-      // A playlist folder, but no playlist named.
+      // A playlist folder, but no playlist named, or only spaces, which saving would trim away.
       WriteSettings("/media/playlists", "useplaylist", "yes", "feelinglucky", "no");
       AssertOkRefuses("No Playlist specified");
+      AssertOkRefuses("No Playlist specified", "   ");
     }
 
     [Fact]
@@ -168,11 +169,15 @@ namespace OneButtonMusic.Tests
       }
     }
 
-    private void AssertOkRefuses(string message)
+    private void AssertOkRefuses(string message, string typedPlaylist = null)
     {
       byte[] before = File.ReadAllBytes("MediaPortal.xml");
       using (OneButtonMusicConfig dialog = Open())
       {
+        if (typedPlaylist != null)
+        {
+          Find<TextBox>(dialog, "tbPlayList").Text = typedPlaylist;
+        }
         Assert.Equal(new[] { message }, ClickAndClosePopUps(dialog, "btOk"));
         Assert.False(dialog.IsDisposed);
         Assert.True(dialog.Visible);
